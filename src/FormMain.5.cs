@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace TelteLor
+{
+	public partial class FormMain : Form
+	{
+	}
+}
