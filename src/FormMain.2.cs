@@ -96,8 +96,8 @@ namespace TelteLor
                 }
             }
 
-            // The format name is used twice: as the codec name, and lowercased as the suffix added
-            // to every temp and output file name.
+            // The format name is used twice: as the codec name, and lowercased as the extension
+            // of every temp and output file name.
             codecName = profileName;
             ffmpegOptions = profileName.ToLower();
             profileComboBox.Items.Clear();
@@ -145,12 +145,12 @@ namespace TelteLor
             {
                 filesToConvert[i].m_format = codecName;
                 // Temp names use the queue index, so two inputs with the same base name still get
-                // different temp files, e.g. "__0" and "__1" plus the suffix.
-                filesToConvert[i].m_tmpFileName = String.Format("{0}\\__{1}{2}", GetTempFolderPath(), i, ffmpegOptions.ToLower());
+                // different temp files, e.g. "__0.mp3" and "__1.mp3".
+                filesToConvert[i].m_tmpFileName = String.Format("{0}__{1}.{2}", GetTempFolderPath(), i, ffmpegOptions.ToLower());
                 // Output names keep only the input's base name. Two inputs with the same base name
                 // from different folders map to the same output path.
-                filesToConvert[i].m_outputFileName = String.Format("{0}\\{1}{2}", outputFolder,
-                                                Path.GetFileNameWithoutExtension(filesToConvert[i].m_fileName), ffmpegOptions.ToLower());
+                filesToConvert[i].m_outputFileName = String.Format("{0}{3}{1}.{2}", outputFolder,
+                                                Path.GetFileNameWithoutExtension(filesToConvert[i].m_fileName), ffmpegOptions.ToLower(), Path.DirectorySeparatorChar);
 
                 // Every file gets the same option string, built once from the shared settings.
                 filesToConvert[i].m_options = (string)GetFFMpegConfiguration(ffmpegOptions2);
@@ -183,7 +183,7 @@ namespace TelteLor
 
             // Closes the wait form. An exception thrown earlier skips this call and leaves the
             // form open.
-            jgensIAFDBodEMSnmrB(waitForm);
+            StopMediaInfoWait(waitForm);
             return retval;
         }
         /// <summary>

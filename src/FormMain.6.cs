@@ -20,6 +20,36 @@ namespace TelteLor
             return ((Settings)settings).ReadSettings();
         }
 
+        internal static void SaveSettings(object settings, object setting)
+        {
+            ((Settings)settings).WriteSettings((Setting)setting);
+        }
+
+        internal static DialogResult ShowDialogBox(object dialog)
+        {
+            return ((CommonDialog)dialog).ShowDialog();
+        }
+
+        internal static object GetSelectedPath(object dialog)
+        {
+            return ((FolderBrowserDialog)dialog).SelectedPath;
+        }
+
+        internal static void SetInitialDirectory(object dialog, object path)
+        {
+            ((FileDialog)dialog).InitialDirectory = (string)path;
+        }
+
+        internal static object GetDialogFileName(object dialog)
+        {
+            return ((FileDialog)dialog).FileName;
+        }
+
+        internal static object GetDirectoryName(object path)
+        {
+            return Path.GetDirectoryName((string)path);
+        }
+
         internal static bool IsTextEmpty(object text)
         {
             // This is true for both null and "", so callers need not tell the two apart.

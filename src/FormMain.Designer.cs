@@ -18,9 +18,9 @@ namespace TelteLor
 			toolTip.SetToolTip(addIcon, StringTable.Lookup.GetString(4320));
 			toolTip.SetToolTip(removeIcon, StringTable.Lookup.GetString(4364));
 			toolTip.SetToolTip(clearIcon, StringTable.Lookup.GetString(4410));
-			toolTip.SetToolTip(saveIcon, StringTable.Lookup.GetString(4490));
+			toolTip.SetToolTip(detailsIcon, StringTable.Lookup.GetString(4490));
 			toolTip.SetToolTip(helpIcon, StringTable.Lookup.GetString(4514));
-			toolTip.SetToolTip(aboutIcon, StringTable.Lookup.GetString(4544));
+			toolTip.SetToolTip(refreshIcon, StringTable.Lookup.GetString(4544));
 			toolTip.SetToolTip(settingsIcon, StringTable.Lookup.GetString(4556));
 			toolTip.SetToolTip(openIcon, StringTable.Lookup.GetString(4570));
 			toolTip.SetToolTip(playIcon, StringTable.Lookup.GetString(4582));

@@ -61,13 +61,13 @@ namespace TelteLor
 		private GroupBox settingsGroupBox;
 		private TextBox	outputFolderBox;
 		private PictureBox helpIcon;
-		private PictureBox aboutIcon;
+		private PictureBox refreshIcon;
 		private PictureBox openIcon;
 		private PictureBox settingsIcon;
 		private PictureBox addIcon;
 		private PictureBox removeIcon;
 		private PictureBox clearIcon;
-		private PictureBox saveIcon;
+		private PictureBox detailsIcon;
 		private Label	timeLabel;
 		private Label	durationLabel;
 		private PictureBox playIcon;
@@ -99,9 +99,6 @@ namespace TelteLor
 			positionTimer = new Timer();
 			isInitialized = true;
 			toolTip = new System.Windows.Forms.ToolTip();
-			// Runs before InitializeComponent; the controls used below (tooltips, output box,
-			// phase label) only exist after InitializeComponent.
-			PrepareForm(this);
 			InitializeComponent();
 			SetToolTips();
 			// The desktop folder is the fallback; a saved output folder below replaces it only
