@@ -124,12 +124,12 @@ namespace TelteLor
             outputFolder = outputFolderBox.Text;
             ffmpegOptions2.m_audioCodec = codecName;
 
-            // SelectedItem must be set in all four lists, otherwise this throws. After LoadProfile
-            // the lists are filled but nothing is selected in them.
-            ffmpegOptions2.m_audioSampleSize = sampleSizeComboBox.SelectedItem.ToString();
-            ffmpegOptions2.m_audioBitrate = bitrateComboBox.SelectedItem.ToString();
-            ffmpegOptions2.m_audioChannels = channelsComboBox.SelectedItem.ToString();
-            ffmpegOptions2.m_audioSampleRate = sampleRateComboBox.SelectedItem.ToString();
+            // After LoadProfile the lists are filled but nothing is selected in them. A list with
+            // no selection gives null, and its option is left out so ffmpeg uses its default.
+            ffmpegOptions2.m_audioSampleSize = sampleSizeComboBox.SelectedItem?.ToString();
+            ffmpegOptions2.m_audioBitrate = bitrateComboBox.SelectedItem?.ToString();
+            ffmpegOptions2.m_audioChannels = channelsComboBox.SelectedItem?.ToString();
+            ffmpegOptions2.m_audioSampleRate = sampleRateComboBox.SelectedItem?.ToString();
 
             // The shared settings above are always updated. The per-file fields are left unchanged
             // when the queue is empty or the output folder is blank or missing.
@@ -167,24 +167,28 @@ namespace TelteLor
         {
             MediaInfoForm waitForm = new MediaInfoForm();
             waitForm.Show();
-            StartMediaInfoWait(waitForm);
-
-            FFMpegConverter conv = new FFMpegConverter((string)FormatTextPair(StringTable.Lookup.GdIwYQMiX9(4858), filename));
-            AudioFile retval = (AudioFile)GetConverterFileInfo(conv);
-
-            if (String.IsNullOrEmpty((string)GetRawAudioFormat(retval)))
+            try
             {
-                success = false;
-            }
-            else
-            {
-                success = true;
-            }
+                StartMediaInfoWait(waitForm);
 
-            // Closes the wait form. An exception thrown earlier skips this call and leaves the
-            // form open.
-            StopMediaInfoWait(waitForm);
-            return retval;
+                FFMpegConverter conv = new FFMpegConverter((string)FormatTextPair(StringTable.Lookup.GdIwYQMiX9(4858), filename));
+                AudioFile retval = (AudioFile)GetConverterFileInfo(conv);
+
+                if (String.IsNullOrEmpty((string)GetRawAudioFormat(retval)))
+                {
+                    success = false;
+                }
+                else
+                {
+                    success = true;
+                }
+                return retval;
+            }
+            finally
+            {
+                // Closes the wait form, also when the probe throws.
+                StopMediaInfoWait(waitForm);
+            }
         }
         /// <summary>
         /// Rebuilds the list from scratch. Only files whose m_bResult is set are shown, so list

@@ -12,7 +12,8 @@ namespace TelteLor
 
         /// <summary>
         /// This one handler both starts and cancels a run. A nonzero busyFlag means a run is in
-        /// progress. A second click can only arrive while the loops below pump pending events.
+        /// progress, until the run below has ended. A second click can only arrive while the loops
+        /// below pump pending events.
         /// </summary>
         void OnConvertClick(Object b, System.EventArgs e)
         {
@@ -20,10 +21,10 @@ namespace TelteLor
             if (busyFlag != 0)
             {
                 // The cancel branch restores the controls right away. The running loop notices
-                // cancelRequested on its next poll and stops the encoder itself.
+                // cancelRequested on its next poll, stops the encoder itself and clears busyFlag,
+                // so a click before that cancels again and starts no run inside the old one.
                 SetControlText(convertButton, StringTable.Lookup.GetString(5374));
                 SetControlText(phaseLabel, FFMpegPhase.PHASE_EMPTY);
-                busyFlag = 0;
                 // cancelRequested is written under syncLock, and the wait loops read it under the
                 // same lock before stopping the encoder.
                 lock (syncLock)
@@ -98,10 +99,10 @@ namespace TelteLor
             }
 
             //£¹czenie je¿eli zaznaczone
-            if (IsCheckBoxChecked(overwriteCheck))
+            if (IsCheckBoxChecked(overwriteCheck) && !cancelRequested)
             {
-                // The join step reads every m_outputFileName, including files that were deleted as
-                // empty or never produced after a cancel.
+                // A cancelled run joins nothing. The join step reads every m_outputFileName that
+                // exists, so outputs deleted as empty are left out.
                 SetControlText(phaseLabel, FFMpegPhase.PHASE_JOIN);
 
                 //Tworzenie pliku konfiguracyjnego
@@ -113,6 +114,8 @@ namespace TelteLor
                 {
                     if (cancelRequested)
                         break;
+                    if (!FileExists(filesToConvert[i].m_outputFileName))
+                        continue;
                     WriteLineText(Plik, FormatTextPair(StringTable.Lookup.GetString(5168), filesToConvert[i].m_outputFileName));
                 }
                 CloseWriter(Plik);

@@ -92,6 +92,52 @@ namespace TelteLor.Tests
         }
 
         [Fact]
+        public void ConvertClick_RightAfterAFormatChange_RunsWithTheEncodersDefaults()
+        {
+            Click(Control<Button>("browseButton"));
+            Control<TextBox>("outputFolderBox").Text = TestSupport.NewFolder();
+            AddListed(new FileToConvert(TestSupport.MakeTone(TestSupport.NewFolder(), 1), new AudioFile(), true));
+
+            Click(Control<Button>("convertButton"));
+
+            Assert.Equal("-acodec libmp3lame -y", Queue[0].m_options);
+            Assert.Equal(0, Control<int>("busyFlag"));
+            Assert.Equal(FFMpegPhase.PHASE_EMPTY, Control<Label>("phaseLabel").Text);
+        }
+
+        [Fact]
+        public void ConvertClick_AfterCancelWhileTheEncoderStops_StartsNoSecondRun()
+        {
+            // An encoder that notes each start and runs for a second.
+            string bin = TestSupport.NewFolder();
+            string runs = Path.Combine(bin, "runs.txt");
+            string fake = Path.Combine(bin, "ffmpeg");
+            File.WriteAllText(fake, $"#!/bin/sh\necho run >> '{runs}'\nexec sleep 1\n");
+            TestSupport.Run("chmod", $"+x \"{fake}\"");
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
+            try
+            {
+                Click(Control<Button>("browseButton"));
+                Control<TextBox>("outputFolderBox").Text = TestSupport.NewFolder();
+                AddListed(new FileToConvert("/music/a.wav", new AudioFile(), true), new FileToConvert("/music/b.wav", new AudioFile(), true));
+                Button convert = Control<Button>("convertButton");
+                // Both clicks arrive while the run pumps events during the first file.
+                form.BeginInvoke(new Action(() => Click(convert)));
+                form.BeginInvoke(new Action(() => Click(convert)));
+
+                Click(convert);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+            }
+
+            Assert.Single(File.ReadAllLines(runs));
+            Assert.Equal(0, Control<int>("busyFlag"));
+        }
+
+        [Fact]
         public void ProbeAudioFile_FailsForNonAudioAndClosesItsWaitForm()
         {
             string text = Path.Combine(TestSupport.NewFolder(), "notes.txt");

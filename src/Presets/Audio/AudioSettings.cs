@@ -208,7 +208,7 @@ namespace TelteLor.Presets.Audio
             string[] data;
             data = new string[14];
             data[0] = "8 Kbps";
-            data[1] = "14 Kbps";
+            data[1] = "16 Kbps";
             data[2] = "24 Kbps";
             data[3] = "32 Kbps";
             data[4] = "40 Kbps";
