@@ -96,7 +96,7 @@ namespace TelteLor.Tests
         {
             Click(Control<Button>("browseButton"));
             Control<TextBox>("outputFolderBox").Text = TestSupport.NewFolder();
-            AddListed(new FileToConvert(TestSupport.MakeTone(TestSupport.NewFolder(), 1), new AudioFile(), true));
+            AddListed(new FileToConvert("/music/song.wav", new AudioFile(), true));
 
             Click(Control<Button>("convertButton"));
 
