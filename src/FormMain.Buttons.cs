@@ -40,92 +40,92 @@ namespace TelteLor
 		}
 
 		#region Output format buttons
-		private void OnBrowseClick(object sender, EventArgs e)
+		private void OnMP3Click(object sender, EventArgs e)
 		{
 			SelectOutputFormat(Profile.MP3Preset);
 		}
 
-		private void OnAddClick(object sender, EventArgs e)
+		private void OnMP2Click(object sender, EventArgs e)
 		{
 			SelectOutputFormat(Profile.MP2Preset);
 		}
 
-		private void OnRemoveClick(object sender, EventArgs e)
+		private void OnAACClick(object sender, EventArgs e)
 		{
 			SelectOutputFormat(Profile.AACPreset);
 		}
 
-		private void OnClearClick(object sender, EventArgs e)
+		private void OnAMRClick(object sender, EventArgs e)
 		{
 			SelectOutputFormat(Profile.AMRPreset);
 		}
 
-		private void OnStartClick(object sender, EventArgs e)
+		private void OnM4AClick(object sender, EventArgs e)
 		{
 			SelectOutputFormat(Profile.M4APreset);
 		}
 
-		private void OnStopClick(object sender, EventArgs e)
+		private void OnOGGClick(object sender, EventArgs e)
 		{
 			SelectOutputFormat(Profile.OGGPreset);
 		}
 
-		private void OnPlayClick(object sender, EventArgs e)
+		private void OnWAVClick(object sender, EventArgs e)
 		{
 			SelectOutputFormat(Profile.WAVPreset);
 		}
 
-		private void OnPauseClick(object sender, EventArgs e)
+		private void OnWMAClick(object sender, EventArgs e)
 		{
 			SelectOutputFormat(Profile.WMAPreset);
 		}
 
-		private void OnBrowseOutputClick(object sender, EventArgs e)
+		private void OnFLACClick(object sender, EventArgs e)
 		{
 			SelectOutputFormat(Profile.FLACPreset);
 		}
 
-		private static Image GetBrowseImage()
+		private static Image GetMP3Image()
 		{
 			return Resources.MP3;
 		}
 
-		private static Image GetAddImage()
+		private static Image GetMP2Image()
 		{
 			return Resources.MP2;
 		}
 
-		private static Image GetRemoveImage()
+		private static Image GetAACImage()
 		{
 			return Resources.AAC;
 		}
 
-		private static Image GetClearImage()
+		private static Image GetAMRImage()
 		{
 			return Resources.AMR;
 		}
 
-		private static Image GetStartImage()
+		private static Image GetM4AImage()
 		{
 			return Resources.M4A;
 		}
 
-		private static Image GetStopImage()
+		private static Image GetOGGImage()
 		{
 			return Resources.OGG;
 		}
 
-		private static Image GetPlayImage()
+		private static Image GetWAVImage()
 		{
 			return Resources.WAV;
 		}
 
-		private static Image GetPauseImage()
+		private static Image GetWMAImage()
 		{
 			return Resources.WMA;
 		}
 
-		private static Image GetBrowseOutputImage()
+		private static Image GetFLACImage()
 		{
 			return Resources.FLAC;
 		}
@@ -150,7 +150,7 @@ namespace TelteLor
 		/// <summary>
 		/// Adds every file of a chosen folder as AddInputFiles adds one.
 		/// </summary>
-		private void OnDetailsIconClick(object sender, EventArgs e)
+		private void OnAddFolderIconClick(object sender, EventArgs e)
 		{
 			FolderBrowserDialog OpenDir = new FolderBrowserDialog();
 			if (!IsTextEmpty(activeSetting.m_lastPath))
@@ -171,7 +171,7 @@ namespace TelteLor
 		#endregion
 
 		#region About and links
-		private void OnPlayIconClick(object sender, EventArgs e)
+		private void OnInfoIconClick(object sender, EventArgs e)
 		{
 			using (AboutForm about = new AboutForm())
 			{
@@ -179,22 +179,22 @@ namespace TelteLor
 			}
 		}
 
-		private void OnPauseIconClick(object sender, EventArgs e)
+		private void OnBugIconClick(object sender, EventArgs e)
 		{
 			Process.Start(MakerMail);
 		}
 
-		private void OnStopIconClick(object sender, EventArgs e)
+		private void OnFacebookIconClick(object sender, EventArgs e)
 		{
 			Process.Start(MakerSite);
 		}
 
-		private void OnPreviousIconClick(object sender, EventArgs e)
+		private void OnTwitterIconClick(object sender, EventArgs e)
 		{
 			Process.Start(MakerSite);
 		}
 
-		private void OnNextIconClick(object sender, EventArgs e)
+		private void OnRssIconClick(object sender, EventArgs e)
 		{
 			Process.Start(MakerSite);
 		}
@@ -267,64 +267,64 @@ namespace TelteLor
 			return Resources.donate;
 		}
 
-		private static Image GetHelpIconImage()
+		private static Image GetBrowseOutputIconImage()
 		{
 			return Resources.Browse;
 		}
 
-		private void OnHelpIconMouseEnter(object sender, EventArgs e)
+		private void OnBrowseOutputIconMouseEnter(object sender, EventArgs e)
 		{
-			helpIcon.Image = Resources.Browse_light;
+			browseOutputIcon.Image = Resources.Browse_light;
 		}
 
-		private void OnHelpIconMouseLeave(object sender, EventArgs e)
+		private void OnBrowseOutputIconMouseLeave(object sender, EventArgs e)
 		{
-			helpIcon.Image = Resources.Browse;
+			browseOutputIcon.Image = Resources.Browse;
 		}
 
-		private static Image GetRefreshIconImage()
+		private static Image GetPlayIconImage()
 		{
 			return Resources.Play;
 		}
 
-		private void OnRefreshIconMouseEnter(object sender, EventArgs e)
+		private void OnPlayIconMouseEnter(object sender, EventArgs e)
 		{
-			refreshIcon.Image = Resources.Play_light;
+			playIcon.Image = Resources.Play_light;
 		}
 
-		private void OnRefreshIconMouseLeave(object sender, EventArgs e)
+		private void OnPlayIconMouseLeave(object sender, EventArgs e)
 		{
-			refreshIcon.Image = Resources.Play;
+			playIcon.Image = Resources.Play;
 		}
 
-		private static Image GetSettingsIconImage()
+		private static Image GetPauseIconImage()
 		{
 			return Resources.Pause;
 		}
 
-		private void OnSettingsIconMouseEnter(object sender, EventArgs e)
+		private void OnPauseIconMouseEnter(object sender, EventArgs e)
 		{
-			settingsIcon.Image = Resources.Pause_light;
+			pauseIcon.Image = Resources.Pause_light;
 		}
 
-		private void OnSettingsIconMouseLeave(object sender, EventArgs e)
+		private void OnPauseIconMouseLeave(object sender, EventArgs e)
 		{
-			settingsIcon.Image = Resources.Pause;
+			pauseIcon.Image = Resources.Pause;
 		}
 
-		private static Image GetOpenIconImage()
+		private static Image GetStopIconImage()
 		{
 			return Resources.StopPlay;
 		}
 
-		private void OnOpenIconMouseEnter(object sender, EventArgs e)
+		private void OnStopIconMouseEnter(object sender, EventArgs e)
 		{
-			openIcon.Image = Resources.StopPlay_light;
+			stopIcon.Image = Resources.StopPlay_light;
 		}
 
-		private void OnOpenIconMouseLeave(object sender, EventArgs e)
+		private void OnStopIconMouseLeave(object sender, EventArgs e)
 		{
-			openIcon.Image = Resources.StopPlay;
+			stopIcon.Image = Resources.StopPlay;
 		}
 
 		private static Image GetAddIconImage()
@@ -372,94 +372,94 @@ namespace TelteLor
 			clearIcon.Image = Resources.DeleteAll;
 		}
 
-		private static Image GetDetailsIconImage()
+		private static Image GetAddFolderIconImage()
 		{
 			return Resources.AddFolder;
 		}
 
-		private void OnDetailsIconMouseEnter(object sender, EventArgs e)
+		private void OnAddFolderIconMouseEnter(object sender, EventArgs e)
 		{
-			detailsIcon.Image = Resources.AddFolder_light;
+			addFolderIcon.Image = Resources.AddFolder_light;
 		}
 
-		private void OnDetailsIconMouseLeave(object sender, EventArgs e)
+		private void OnAddFolderIconMouseLeave(object sender, EventArgs e)
 		{
-			detailsIcon.Image = Resources.AddFolder;
+			addFolderIcon.Image = Resources.AddFolder;
 		}
 
-		private static Image GetPlayIconImage()
+		private static Image GetInfoIconImage()
 		{
 			return Resources.Info;
 		}
 
-		private void OnPlayIconMouseEnter(object sender, EventArgs e)
+		private void OnInfoIconMouseEnter(object sender, EventArgs e)
 		{
-			playIcon.Image = Resources.Info_light;
+			infoIcon.Image = Resources.Info_light;
 		}
 
-		private void OnPlayIconMouseLeave(object sender, EventArgs e)
+		private void OnInfoIconMouseLeave(object sender, EventArgs e)
 		{
-			playIcon.Image = Resources.Info;
+			infoIcon.Image = Resources.Info;
 		}
 
-		private static Image GetPauseIconImage()
+		private static Image GetBugIconImage()
 		{
 			return Resources.Bug;
 		}
 
-		private void OnPauseIconMouseEnter(object sender, EventArgs e)
+		private void OnBugIconMouseEnter(object sender, EventArgs e)
 		{
-			pauseIcon.Image = Resources.Bug_light;
+			bugIcon.Image = Resources.Bug_light;
 		}
 
-		private void OnPauseIconMouseLeave(object sender, EventArgs e)
+		private void OnBugIconMouseLeave(object sender, EventArgs e)
 		{
-			pauseIcon.Image = Resources.Bug;
+			bugIcon.Image = Resources.Bug;
 		}
 
-		private static Image GetStopIconImage()
+		private static Image GetFacebookIconImage()
 		{
 			return Resources.Facebook;
 		}
 
-		private void OnStopIconMouseEnter(object sender, EventArgs e)
+		private void OnFacebookIconMouseEnter(object sender, EventArgs e)
 		{
-			stopIcon.Image = Resources.Facebook_light;
+			facebookIcon.Image = Resources.Facebook_light;
 		}
 
-		private void OnStopIconMouseLeave(object sender, EventArgs e)
+		private void OnFacebookIconMouseLeave(object sender, EventArgs e)
 		{
-			stopIcon.Image = Resources.Facebook;
+			facebookIcon.Image = Resources.Facebook;
 		}
 
-		private static Image GetPreviousIconImage()
+		private static Image GetTwitterIconImage()
 		{
 			return Resources.Twitter;
 		}
 
-		private void OnPreviousIconMouseEnter(object sender, EventArgs e)
+		private void OnTwitterIconMouseEnter(object sender, EventArgs e)
 		{
-			previousIcon.Image = Resources.Twitter_light;
+			twitterIcon.Image = Resources.Twitter_light;
 		}
 
-		private void OnPreviousIconMouseLeave(object sender, EventArgs e)
+		private void OnTwitterIconMouseLeave(object sender, EventArgs e)
 		{
-			previousIcon.Image = Resources.Twitter;
+			twitterIcon.Image = Resources.Twitter;
 		}
 
-		private static Image GetNextIconImage()
+		private static Image GetRssIconImage()
 		{
 			return Resources.Rss;
 		}
 
-		private void OnNextIconMouseEnter(object sender, EventArgs e)
+		private void OnRssIconMouseEnter(object sender, EventArgs e)
 		{
-			nextIcon.Image = Resources.Rss_light;
+			rssIcon.Image = Resources.Rss_light;
 		}
 
-		private void OnNextIconMouseLeave(object sender, EventArgs e)
+		private void OnRssIconMouseLeave(object sender, EventArgs e)
 		{
-			nextIcon.Image = Resources.Rss;
+			rssIcon.Image = Resources.Rss;
 		}
 		#endregion
 	}

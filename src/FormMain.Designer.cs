@@ -11,15 +11,15 @@ namespace TelteLor
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormMain));
-            this.browseButton = new System.Windows.Forms.Button();
-            this.addButton = new System.Windows.Forms.Button();
-            this.removeButton = new System.Windows.Forms.Button();
-            this.clearButton = new System.Windows.Forms.Button();
-            this.startButton = new System.Windows.Forms.Button();
-            this.stopButton = new System.Windows.Forms.Button();
-            this.playButton = new System.Windows.Forms.Button();
-            this.pauseButton = new System.Windows.Forms.Button();
-            this.browseOutputButton = new System.Windows.Forms.Button();
+            this.mp3Button = new System.Windows.Forms.Button();
+            this.mp2Button = new System.Windows.Forms.Button();
+            this.aacButton = new System.Windows.Forms.Button();
+            this.amrButton = new System.Windows.Forms.Button();
+            this.m4aButton = new System.Windows.Forms.Button();
+            this.oggButton = new System.Windows.Forms.Button();
+            this.wavButton = new System.Windows.Forms.Button();
+            this.wmaButton = new System.Windows.Forms.Button();
+            this.flacButton = new System.Windows.Forms.Button();
             this.profileComboBox = new System.Windows.Forms.ComboBox();
             this.convertButton = new System.Windows.Forms.Button();
             this.sourceLabel = new System.Windows.Forms.Label();
@@ -32,23 +32,23 @@ namespace TelteLor
             this.sampleRateLabel = new System.Windows.Forms.Label();
             this.channelsComboBox = new System.Windows.Forms.ComboBox();
             this.settingsGroupBox = new System.Windows.Forms.GroupBox();
-            this.overwriteCheck = new System.Windows.Forms.CheckBox();
+            this.joinCheck = new System.Windows.Forms.CheckBox();
             this.outputFolderBox = new System.Windows.Forms.TextBox();
-            this.helpIcon = new System.Windows.Forms.PictureBox();
-            this.refreshIcon = new System.Windows.Forms.PictureBox();
-            this.openIcon = new System.Windows.Forms.PictureBox();
-            this.settingsIcon = new System.Windows.Forms.PictureBox();
+            this.browseOutputIcon = new System.Windows.Forms.PictureBox();
+            this.playIcon = new System.Windows.Forms.PictureBox();
+            this.stopIcon = new System.Windows.Forms.PictureBox();
+            this.pauseIcon = new System.Windows.Forms.PictureBox();
             this.addIcon = new System.Windows.Forms.PictureBox();
             this.removeIcon = new System.Windows.Forms.PictureBox();
             this.clearIcon = new System.Windows.Forms.PictureBox();
-            this.detailsIcon = new System.Windows.Forms.PictureBox();
+            this.addFolderIcon = new System.Windows.Forms.PictureBox();
             this.timeLabel = new System.Windows.Forms.Label();
             this.durationLabel = new System.Windows.Forms.Label();
-            this.playIcon = new System.Windows.Forms.PictureBox();
-            this.pauseIcon = new System.Windows.Forms.PictureBox();
-            this.stopIcon = new System.Windows.Forms.PictureBox();
-            this.previousIcon = new System.Windows.Forms.PictureBox();
-            this.nextIcon = new System.Windows.Forms.PictureBox();
+            this.infoIcon = new System.Windows.Forms.PictureBox();
+            this.bugIcon = new System.Windows.Forms.PictureBox();
+            this.facebookIcon = new System.Windows.Forms.PictureBox();
+            this.twitterIcon = new System.Windows.Forms.PictureBox();
+            this.rssIcon = new System.Windows.Forms.PictureBox();
             this.statusLabel = new System.Windows.Forms.Label();
             this.playerPanel = new System.Windows.Forms.Panel();
             this.phaseLabel = new System.Windows.Forms.Label();
@@ -60,157 +60,157 @@ namespace TelteLor
             this.formatColumn = new System.Windows.Forms.ColumnHeader();
             this.sizeColumn = new System.Windows.Forms.ColumnHeader();
             this.settingsGroupBox.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.helpIcon)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.refreshIcon)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.openIcon)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.settingsIcon)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.browseOutputIcon)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.playIcon)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.stopIcon)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pauseIcon)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.addIcon)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.removeIcon)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.clearIcon)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.detailsIcon)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.playIcon)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pauseIcon)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.stopIcon)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.previousIcon)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.nextIcon)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.addFolderIcon)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.infoIcon)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bugIcon)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.facebookIcon)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.twitterIcon)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rssIcon)).BeginInit();
             this.playerPanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.waveformPicture)).BeginInit();
             this.SuspendLayout();
             // 
-            // browseButton
+            // mp3Button
             // 
-            this.browseButton.AccessibleName = StringTable.Lookup.GetString(6002);
-            this.browseButton.Image = GetBrowseImage();
-            this.browseButton.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
-            this.browseButton.Location = new System.Drawing.Point(0, 0);
-            this.browseButton.Margin = new System.Windows.Forms.Padding(0);
-            this.browseButton.Name = StringTable.Lookup.GetString(6030);
-            this.browseButton.Size = new System.Drawing.Size(70, 54);
-            this.browseButton.TabIndex = 0;
-            this.browseButton.Text = StringTable.Lookup.GetString(6052);
-            this.browseButton.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
-            this.browseButton.UseVisualStyleBackColor = true;
-            this.browseButton.Click += new System.EventHandler(this.OnBrowseClick);
+            this.mp3Button.AccessibleName = StringTable.Lookup.GetString(6002);
+            this.mp3Button.Image = GetMP3Image();
+            this.mp3Button.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
+            this.mp3Button.Location = new System.Drawing.Point(0, 0);
+            this.mp3Button.Margin = new System.Windows.Forms.Padding(0);
+            this.mp3Button.Name = StringTable.Lookup.GetString(6030);
+            this.mp3Button.Size = new System.Drawing.Size(70, 54);
+            this.mp3Button.TabIndex = 0;
+            this.mp3Button.Text = StringTable.Lookup.GetString(6052);
+            this.mp3Button.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
+            this.mp3Button.UseVisualStyleBackColor = true;
+            this.mp3Button.Click += new System.EventHandler(this.OnMP3Click);
             // 
-            // addButton
+            // mp2Button
             // 
-            this.addButton.AccessibleName = StringTable.Lookup.GetString(6062);
-            this.addButton.Image = GetAddImage();
-            this.addButton.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
-            this.addButton.Location = new System.Drawing.Point(70, 0);
-            this.addButton.Margin = new System.Windows.Forms.Padding(0);
-            this.addButton.Name = StringTable.Lookup.GetString(6090);
-            this.addButton.Size = new System.Drawing.Size(70, 54);
-            this.addButton.TabIndex = 2;
-            this.addButton.Text = StringTable.Lookup.GetString(6112);
-            this.addButton.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
-            this.addButton.UseVisualStyleBackColor = true;
-            this.addButton.Click += new System.EventHandler(this.OnAddClick);
+            this.mp2Button.AccessibleName = StringTable.Lookup.GetString(6062);
+            this.mp2Button.Image = GetMP2Image();
+            this.mp2Button.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
+            this.mp2Button.Location = new System.Drawing.Point(70, 0);
+            this.mp2Button.Margin = new System.Windows.Forms.Padding(0);
+            this.mp2Button.Name = StringTable.Lookup.GetString(6090);
+            this.mp2Button.Size = new System.Drawing.Size(70, 54);
+            this.mp2Button.TabIndex = 2;
+            this.mp2Button.Text = StringTable.Lookup.GetString(6112);
+            this.mp2Button.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
+            this.mp2Button.UseVisualStyleBackColor = true;
+            this.mp2Button.Click += new System.EventHandler(this.OnMP2Click);
             // 
-            // removeButton
+            // aacButton
             // 
-            this.removeButton.AccessibleName = StringTable.Lookup.GetString(6122);
-            this.removeButton.Image = GetRemoveImage();
-            this.removeButton.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
-            this.removeButton.Location = new System.Drawing.Point(140, 0);
-            this.removeButton.Margin = new System.Windows.Forms.Padding(0);
-            this.removeButton.Name = StringTable.Lookup.GetString(6150);
-            this.removeButton.Size = new System.Drawing.Size(70, 54);
-            this.removeButton.TabIndex = 3;
-            this.removeButton.Text = StringTable.Lookup.GetString(6172);
-            this.removeButton.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
-            this.removeButton.UseVisualStyleBackColor = true;
-            this.removeButton.Click += new System.EventHandler(this.OnRemoveClick);
+            this.aacButton.AccessibleName = StringTable.Lookup.GetString(6122);
+            this.aacButton.Image = GetAACImage();
+            this.aacButton.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
+            this.aacButton.Location = new System.Drawing.Point(140, 0);
+            this.aacButton.Margin = new System.Windows.Forms.Padding(0);
+            this.aacButton.Name = StringTable.Lookup.GetString(6150);
+            this.aacButton.Size = new System.Drawing.Size(70, 54);
+            this.aacButton.TabIndex = 3;
+            this.aacButton.Text = StringTable.Lookup.GetString(6172);
+            this.aacButton.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
+            this.aacButton.UseVisualStyleBackColor = true;
+            this.aacButton.Click += new System.EventHandler(this.OnAACClick);
             // 
-            // clearButton
+            // amrButton
             // 
-            this.clearButton.AccessibleName = StringTable.Lookup.GetString(6182);
-            this.clearButton.Image = GetClearImage();
-            this.clearButton.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
-            this.clearButton.Location = new System.Drawing.Point(210, 0);
-            this.clearButton.Margin = new System.Windows.Forms.Padding(0);
-            this.clearButton.Name = StringTable.Lookup.GetString(6210);
-            this.clearButton.Size = new System.Drawing.Size(70, 54);
-            this.clearButton.TabIndex = 4;
-            this.clearButton.Text = StringTable.Lookup.GetString(6234);
-            this.clearButton.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
-            this.clearButton.UseVisualStyleBackColor = true;
-            this.clearButton.Click += new System.EventHandler(this.OnClearClick);
+            this.amrButton.AccessibleName = StringTable.Lookup.GetString(6182);
+            this.amrButton.Image = GetAMRImage();
+            this.amrButton.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
+            this.amrButton.Location = new System.Drawing.Point(210, 0);
+            this.amrButton.Margin = new System.Windows.Forms.Padding(0);
+            this.amrButton.Name = StringTable.Lookup.GetString(6210);
+            this.amrButton.Size = new System.Drawing.Size(70, 54);
+            this.amrButton.TabIndex = 4;
+            this.amrButton.Text = StringTable.Lookup.GetString(6234);
+            this.amrButton.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
+            this.amrButton.UseVisualStyleBackColor = true;
+            this.amrButton.Click += new System.EventHandler(this.OnAMRClick);
             // 
-            // startButton
+            // m4aButton
             // 
-            this.startButton.AccessibleName = StringTable.Lookup.GetString(6246);
-            this.startButton.Image = GetStartImage();
-            this.startButton.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
-            this.startButton.Location = new System.Drawing.Point(280, 0);
-            this.startButton.Margin = new System.Windows.Forms.Padding(0);
-            this.startButton.Name = StringTable.Lookup.GetString(6274);
-            this.startButton.Size = new System.Drawing.Size(70, 54);
-            this.startButton.TabIndex = 5;
-            this.startButton.Text = StringTable.Lookup.GetString(6296);
-            this.startButton.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
-            this.startButton.UseVisualStyleBackColor = true;
-            this.startButton.Click += new System.EventHandler(this.OnStartClick);
+            this.m4aButton.AccessibleName = StringTable.Lookup.GetString(6246);
+            this.m4aButton.Image = GetM4AImage();
+            this.m4aButton.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
+            this.m4aButton.Location = new System.Drawing.Point(280, 0);
+            this.m4aButton.Margin = new System.Windows.Forms.Padding(0);
+            this.m4aButton.Name = StringTable.Lookup.GetString(6274);
+            this.m4aButton.Size = new System.Drawing.Size(70, 54);
+            this.m4aButton.TabIndex = 5;
+            this.m4aButton.Text = StringTable.Lookup.GetString(6296);
+            this.m4aButton.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
+            this.m4aButton.UseVisualStyleBackColor = true;
+            this.m4aButton.Click += new System.EventHandler(this.OnM4AClick);
             // 
-            // stopButton
+            // oggButton
             // 
-            this.stopButton.AccessibleName = StringTable.Lookup.GetString(6306);
-            this.stopButton.Image = GetStopImage();
-            this.stopButton.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
-            this.stopButton.Location = new System.Drawing.Point(350, 0);
-            this.stopButton.Margin = new System.Windows.Forms.Padding(0);
-            this.stopButton.Name = StringTable.Lookup.GetString(6334);
-            this.stopButton.Size = new System.Drawing.Size(70, 54);
-            this.stopButton.TabIndex = 6;
-            this.stopButton.Text = StringTable.Lookup.GetString(6356);
-            this.stopButton.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
-            this.stopButton.UseVisualStyleBackColor = true;
-            this.stopButton.Click += new System.EventHandler(this.OnStopClick);
+            this.oggButton.AccessibleName = StringTable.Lookup.GetString(6306);
+            this.oggButton.Image = GetOGGImage();
+            this.oggButton.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
+            this.oggButton.Location = new System.Drawing.Point(350, 0);
+            this.oggButton.Margin = new System.Windows.Forms.Padding(0);
+            this.oggButton.Name = StringTable.Lookup.GetString(6334);
+            this.oggButton.Size = new System.Drawing.Size(70, 54);
+            this.oggButton.TabIndex = 6;
+            this.oggButton.Text = StringTable.Lookup.GetString(6356);
+            this.oggButton.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
+            this.oggButton.UseVisualStyleBackColor = true;
+            this.oggButton.Click += new System.EventHandler(this.OnOGGClick);
             // 
-            // playButton
+            // wavButton
             // 
-            this.playButton.AccessibleName = StringTable.Lookup.GetString(6366);
-            this.playButton.Image = GetPlayImage();
-            this.playButton.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
-            this.playButton.Location = new System.Drawing.Point(420, 0);
-            this.playButton.Margin = new System.Windows.Forms.Padding(0);
-            this.playButton.Name = StringTable.Lookup.GetString(6394);
-            this.playButton.Size = new System.Drawing.Size(70, 54);
-            this.playButton.TabIndex = 7;
-            this.playButton.Text = StringTable.Lookup.GetString(6416);
-            this.playButton.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
-            this.playButton.UseVisualStyleBackColor = true;
-            this.playButton.Click += new System.EventHandler(this.OnPlayClick);
+            this.wavButton.AccessibleName = StringTable.Lookup.GetString(6366);
+            this.wavButton.Image = GetWAVImage();
+            this.wavButton.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
+            this.wavButton.Location = new System.Drawing.Point(420, 0);
+            this.wavButton.Margin = new System.Windows.Forms.Padding(0);
+            this.wavButton.Name = StringTable.Lookup.GetString(6394);
+            this.wavButton.Size = new System.Drawing.Size(70, 54);
+            this.wavButton.TabIndex = 7;
+            this.wavButton.Text = StringTable.Lookup.GetString(6416);
+            this.wavButton.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
+            this.wavButton.UseVisualStyleBackColor = true;
+            this.wavButton.Click += new System.EventHandler(this.OnWAVClick);
             // 
-            // pauseButton
+            // wmaButton
             // 
-            this.pauseButton.AccessibleName = StringTable.Lookup.GetString(6426);
-            this.pauseButton.Image = GetPauseImage();
-            this.pauseButton.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
-            this.pauseButton.Location = new System.Drawing.Point(490, 0);
-            this.pauseButton.Margin = new System.Windows.Forms.Padding(0);
-            this.pauseButton.Name = StringTable.Lookup.GetString(6454);
-            this.pauseButton.Size = new System.Drawing.Size(70, 54);
-            this.pauseButton.TabIndex = 8;
-            this.pauseButton.Text = StringTable.Lookup.GetString(6476);
-            this.pauseButton.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
-            this.pauseButton.UseVisualStyleBackColor = true;
-            this.pauseButton.Click += new System.EventHandler(this.OnPauseClick);
+            this.wmaButton.AccessibleName = StringTable.Lookup.GetString(6426);
+            this.wmaButton.Image = GetWMAImage();
+            this.wmaButton.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
+            this.wmaButton.Location = new System.Drawing.Point(490, 0);
+            this.wmaButton.Margin = new System.Windows.Forms.Padding(0);
+            this.wmaButton.Name = StringTable.Lookup.GetString(6454);
+            this.wmaButton.Size = new System.Drawing.Size(70, 54);
+            this.wmaButton.TabIndex = 8;
+            this.wmaButton.Text = StringTable.Lookup.GetString(6476);
+            this.wmaButton.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
+            this.wmaButton.UseVisualStyleBackColor = true;
+            this.wmaButton.Click += new System.EventHandler(this.OnWMAClick);
             // 
-            // browseOutputButton
+            // flacButton
             // 
-            this.browseOutputButton.AccessibleName = StringTable.Lookup.GetString(6486);
-            this.browseOutputButton.Image = GetBrowseOutputImage();
-            this.browseOutputButton.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
-            this.browseOutputButton.Location = new System.Drawing.Point(560, 0);
-            this.browseOutputButton.Margin = new System.Windows.Forms.Padding(0);
-            this.browseOutputButton.Name = StringTable.Lookup.GetString(6514);
-            this.browseOutputButton.Size = new System.Drawing.Size(70, 54);
-            this.browseOutputButton.TabIndex = 9;
-            this.browseOutputButton.Text = StringTable.Lookup.GetString(6536);
-            this.browseOutputButton.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
-            this.browseOutputButton.UseVisualStyleBackColor = true;
-            this.browseOutputButton.Click += new System.EventHandler(this.OnBrowseOutputClick);
+            this.flacButton.AccessibleName = StringTable.Lookup.GetString(6486);
+            this.flacButton.Image = GetFLACImage();
+            this.flacButton.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
+            this.flacButton.Location = new System.Drawing.Point(560, 0);
+            this.flacButton.Margin = new System.Windows.Forms.Padding(0);
+            this.flacButton.Name = StringTable.Lookup.GetString(6514);
+            this.flacButton.Size = new System.Drawing.Size(70, 54);
+            this.flacButton.TabIndex = 9;
+            this.flacButton.Text = StringTable.Lookup.GetString(6536);
+            this.flacButton.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
+            this.flacButton.UseVisualStyleBackColor = true;
+            this.flacButton.Click += new System.EventHandler(this.OnFLACClick);
             // 
             // profileComboBox
             // 
@@ -335,7 +335,7 @@ namespace TelteLor
             // 
             // settingsGroupBox
             // 
-            this.settingsGroupBox.Controls.Add(this.overwriteCheck);
+            this.settingsGroupBox.Controls.Add(this.joinCheck);
             this.settingsGroupBox.Controls.Add(this.bitrateLabel);
             this.settingsGroupBox.Controls.Add(this.channelsComboBox);
             this.settingsGroupBox.Controls.Add(this.outputLabel);
@@ -352,15 +352,15 @@ namespace TelteLor
             this.settingsGroupBox.TabStop = false;
             this.settingsGroupBox.Text = StringTable.Lookup.GetString(7580);
             // 
-            // overwriteCheck
+            // joinCheck
             // 
-            this.overwriteCheck.AutoSize = true;
-            this.overwriteCheck.Location = new System.Drawing.Point(11, 21);
-            this.overwriteCheck.Name = StringTable.Lookup.GetString(7600);
-            this.overwriteCheck.Size = new System.Drawing.Size(66, 17);
-            this.overwriteCheck.TabIndex = 22;
-            this.overwriteCheck.Text = StringTable.Lookup.GetString(7628);
-            this.overwriteCheck.UseVisualStyleBackColor = true;
+            this.joinCheck.AutoSize = true;
+            this.joinCheck.Location = new System.Drawing.Point(11, 21);
+            this.joinCheck.Name = StringTable.Lookup.GetString(7600);
+            this.joinCheck.Size = new System.Drawing.Size(66, 17);
+            this.joinCheck.TabIndex = 22;
+            this.joinCheck.Text = StringTable.Lookup.GetString(7628);
+            this.joinCheck.UseVisualStyleBackColor = true;
             // 
             // outputFolderBox
             // 
@@ -370,62 +370,62 @@ namespace TelteLor
             this.outputFolderBox.Size = new System.Drawing.Size(420, 20);
             this.outputFolderBox.TabIndex = 23;
             // 
-            // helpIcon
+            // browseOutputIcon
             // 
-            this.helpIcon.AccessibleName = StringTable.Lookup.GetString(7700);
-            this.helpIcon.Cursor = GetIconCursor();
-            this.helpIcon.Image = GetHelpIconImage();
-            this.helpIcon.Location = new System.Drawing.Point(432, 352);
-            this.helpIcon.Name = StringTable.Lookup.GetString(7726);
-            this.helpIcon.Size = new System.Drawing.Size(29, 25);
-            this.helpIcon.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.helpIcon.TabIndex = 24;
-            this.helpIcon.TabStop = false;
-            this.helpIcon.Click += new System.EventHandler(this.BrowseOutputFolder);
-            this.helpIcon.MouseEnter += new System.EventHandler(this.OnHelpIconMouseEnter);
-            this.helpIcon.MouseLeave += new System.EventHandler(this.OnHelpIconMouseLeave);
+            this.browseOutputIcon.AccessibleName = StringTable.Lookup.GetString(7700);
+            this.browseOutputIcon.Cursor = GetIconCursor();
+            this.browseOutputIcon.Image = GetBrowseOutputIconImage();
+            this.browseOutputIcon.Location = new System.Drawing.Point(432, 352);
+            this.browseOutputIcon.Name = StringTable.Lookup.GetString(7726);
+            this.browseOutputIcon.Size = new System.Drawing.Size(29, 25);
+            this.browseOutputIcon.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            this.browseOutputIcon.TabIndex = 24;
+            this.browseOutputIcon.TabStop = false;
+            this.browseOutputIcon.Click += new System.EventHandler(this.BrowseOutputFolder);
+            this.browseOutputIcon.MouseEnter += new System.EventHandler(this.OnBrowseOutputIconMouseEnter);
+            this.browseOutputIcon.MouseLeave += new System.EventHandler(this.OnBrowseOutputIconMouseLeave);
             // 
-            // refreshIcon
+            // playIcon
             // 
-            this.refreshIcon.Cursor = GetIconCursor();
-            this.refreshIcon.Image = GetRefreshIconImage();
-            this.refreshIcon.Location = new System.Drawing.Point(8, 325);
-            this.refreshIcon.Name = StringTable.Lookup.GetString(7762);
-            this.refreshIcon.Size = new System.Drawing.Size(24, 24);
-            this.refreshIcon.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.refreshIcon.TabIndex = 27;
-            this.refreshIcon.TabStop = false;
-            this.refreshIcon.Click += new System.EventHandler(this.RefreshPlayerState);
-            this.refreshIcon.MouseEnter += new System.EventHandler(this.OnRefreshIconMouseEnter);
-            this.refreshIcon.MouseLeave += new System.EventHandler(this.OnRefreshIconMouseLeave);
+            this.playIcon.Cursor = GetIconCursor();
+            this.playIcon.Image = GetPlayIconImage();
+            this.playIcon.Location = new System.Drawing.Point(8, 325);
+            this.playIcon.Name = StringTable.Lookup.GetString(7762);
+            this.playIcon.Size = new System.Drawing.Size(24, 24);
+            this.playIcon.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            this.playIcon.TabIndex = 27;
+            this.playIcon.TabStop = false;
+            this.playIcon.Click += new System.EventHandler(this.RefreshPlayerState);
+            this.playIcon.MouseEnter += new System.EventHandler(this.OnPlayIconMouseEnter);
+            this.playIcon.MouseLeave += new System.EventHandler(this.OnPlayIconMouseLeave);
             // 
-            // openIcon
+            // stopIcon
             // 
-            this.openIcon.Cursor = GetIconCursor();
-            this.openIcon.Image = GetOpenIconImage();
-            this.openIcon.Location = new System.Drawing.Point(68, 325);
-            this.openIcon.Name = StringTable.Lookup.GetString(7794);
-            this.openIcon.Size = new System.Drawing.Size(24, 24);
-            this.openIcon.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.openIcon.TabIndex = 28;
-            this.openIcon.TabStop = false;
-            this.openIcon.Click += new System.EventHandler(this.StopPlayback);
-            this.openIcon.MouseEnter += new System.EventHandler(this.OnOpenIconMouseEnter);
-            this.openIcon.MouseLeave += new System.EventHandler(this.OnOpenIconMouseLeave);
+            this.stopIcon.Cursor = GetIconCursor();
+            this.stopIcon.Image = GetStopIconImage();
+            this.stopIcon.Location = new System.Drawing.Point(68, 325);
+            this.stopIcon.Name = StringTable.Lookup.GetString(7794);
+            this.stopIcon.Size = new System.Drawing.Size(24, 24);
+            this.stopIcon.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            this.stopIcon.TabIndex = 28;
+            this.stopIcon.TabStop = false;
+            this.stopIcon.Click += new System.EventHandler(this.StopPlayback);
+            this.stopIcon.MouseEnter += new System.EventHandler(this.OnStopIconMouseEnter);
+            this.stopIcon.MouseLeave += new System.EventHandler(this.OnStopIconMouseLeave);
             // 
-            // settingsIcon
+            // pauseIcon
             // 
-            this.settingsIcon.Cursor = GetIconCursor();
-            this.settingsIcon.Image = GetSettingsIconImage();
-            this.settingsIcon.Location = new System.Drawing.Point(38, 325);
-            this.settingsIcon.Name = StringTable.Lookup.GetString(7826);
-            this.settingsIcon.Size = new System.Drawing.Size(24, 24);
-            this.settingsIcon.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.settingsIcon.TabIndex = 29;
-            this.settingsIcon.TabStop = false;
-            this.settingsIcon.Click += new System.EventHandler(this.TogglePlayback);
-            this.settingsIcon.MouseEnter += new System.EventHandler(this.OnSettingsIconMouseEnter);
-            this.settingsIcon.MouseLeave += new System.EventHandler(this.OnSettingsIconMouseLeave);
+            this.pauseIcon.Cursor = GetIconCursor();
+            this.pauseIcon.Image = GetPauseIconImage();
+            this.pauseIcon.Location = new System.Drawing.Point(38, 325);
+            this.pauseIcon.Name = StringTable.Lookup.GetString(7826);
+            this.pauseIcon.Size = new System.Drawing.Size(24, 24);
+            this.pauseIcon.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            this.pauseIcon.TabIndex = 29;
+            this.pauseIcon.TabStop = false;
+            this.pauseIcon.Click += new System.EventHandler(this.TogglePlayback);
+            this.pauseIcon.MouseEnter += new System.EventHandler(this.OnPauseIconMouseEnter);
+            this.pauseIcon.MouseLeave += new System.EventHandler(this.OnPauseIconMouseLeave);
             // 
             // addIcon
             // 
@@ -475,21 +475,21 @@ namespace TelteLor
             this.clearIcon.MouseEnter += new System.EventHandler(this.OnClearIconMouseEnter);
             this.clearIcon.MouseLeave += new System.EventHandler(this.OnClearIconMouseLeave);
             // 
-            // detailsIcon
+            // addFolderIcon
             // 
-            this.detailsIcon.AccessibleName = StringTable.Lookup.GetString(8062);
-            this.detailsIcon.Cursor = GetIconCursor();
-            this.detailsIcon.Image = GetDetailsIconImage();
-            this.detailsIcon.Location = new System.Drawing.Point(468, 145);
-            this.detailsIcon.Margin = new System.Windows.Forms.Padding(0);
-            this.detailsIcon.Name = StringTable.Lookup.GetString(8088);
-            this.detailsIcon.Size = new System.Drawing.Size(24, 24);
-            this.detailsIcon.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.detailsIcon.TabIndex = 33;
-            this.detailsIcon.TabStop = false;
-            this.detailsIcon.Click += new System.EventHandler(this.OnDetailsIconClick);
-            this.detailsIcon.MouseEnter += new System.EventHandler(this.OnDetailsIconMouseEnter);
-            this.detailsIcon.MouseLeave += new System.EventHandler(this.OnDetailsIconMouseLeave);
+            this.addFolderIcon.AccessibleName = StringTable.Lookup.GetString(8062);
+            this.addFolderIcon.Cursor = GetIconCursor();
+            this.addFolderIcon.Image = GetAddFolderIconImage();
+            this.addFolderIcon.Location = new System.Drawing.Point(468, 145);
+            this.addFolderIcon.Margin = new System.Windows.Forms.Padding(0);
+            this.addFolderIcon.Name = StringTable.Lookup.GetString(8088);
+            this.addFolderIcon.Size = new System.Drawing.Size(24, 24);
+            this.addFolderIcon.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            this.addFolderIcon.TabIndex = 33;
+            this.addFolderIcon.TabStop = false;
+            this.addFolderIcon.Click += new System.EventHandler(this.OnAddFolderIconClick);
+            this.addFolderIcon.MouseEnter += new System.EventHandler(this.OnAddFolderIconMouseEnter);
+            this.addFolderIcon.MouseLeave += new System.EventHandler(this.OnAddFolderIconMouseLeave);
             // 
             // timeLabel
             // 
@@ -509,80 +509,80 @@ namespace TelteLor
             this.durationLabel.TabIndex = 35;
             this.durationLabel.Text = StringTable.Lookup.GetString(8246);
             // 
-            // playIcon
+            // infoIcon
             // 
-            this.playIcon.Cursor = GetIconCursor();
-            this.playIcon.Image = GetPlayIconImage();
-            this.playIcon.Location = new System.Drawing.Point(517, 9);
-            this.playIcon.Margin = new System.Windows.Forms.Padding(0);
-            this.playIcon.Name = StringTable.Lookup.GetString(8270);
-            this.playIcon.Size = new System.Drawing.Size(24, 24);
-            this.playIcon.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.playIcon.TabIndex = 36;
-            this.playIcon.TabStop = false;
-            this.playIcon.Click += new System.EventHandler(this.OnPlayIconClick);
-            this.playIcon.MouseEnter += new System.EventHandler(this.OnPlayIconMouseEnter);
-            this.playIcon.MouseLeave += new System.EventHandler(this.OnPlayIconMouseLeave);
+            this.infoIcon.Cursor = GetIconCursor();
+            this.infoIcon.Image = GetInfoIconImage();
+            this.infoIcon.Location = new System.Drawing.Point(517, 9);
+            this.infoIcon.Margin = new System.Windows.Forms.Padding(0);
+            this.infoIcon.Name = StringTable.Lookup.GetString(8270);
+            this.infoIcon.Size = new System.Drawing.Size(24, 24);
+            this.infoIcon.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            this.infoIcon.TabIndex = 36;
+            this.infoIcon.TabStop = false;
+            this.infoIcon.Click += new System.EventHandler(this.OnInfoIconClick);
+            this.infoIcon.MouseEnter += new System.EventHandler(this.OnInfoIconMouseEnter);
+            this.infoIcon.MouseLeave += new System.EventHandler(this.OnInfoIconMouseLeave);
             // 
-            // pauseIcon
+            // bugIcon
             // 
-            this.pauseIcon.Cursor = GetIconCursor();
-            this.pauseIcon.Image = GetPauseIconImage();
-            this.pauseIcon.Location = new System.Drawing.Point(541, 9);
-            this.pauseIcon.Margin = new System.Windows.Forms.Padding(0);
-            this.pauseIcon.Name = StringTable.Lookup.GetString(8304);
-            this.pauseIcon.Size = new System.Drawing.Size(24, 24);
-            this.pauseIcon.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.pauseIcon.TabIndex = 37;
-            this.pauseIcon.TabStop = false;
-            this.pauseIcon.Click += new System.EventHandler(this.OnPauseIconClick);
-            this.pauseIcon.MouseEnter += new System.EventHandler(this.OnPauseIconMouseEnter);
-            this.pauseIcon.MouseLeave += new System.EventHandler(this.OnPauseIconMouseLeave);
+            this.bugIcon.Cursor = GetIconCursor();
+            this.bugIcon.Image = GetBugIconImage();
+            this.bugIcon.Location = new System.Drawing.Point(541, 9);
+            this.bugIcon.Margin = new System.Windows.Forms.Padding(0);
+            this.bugIcon.Name = StringTable.Lookup.GetString(8304);
+            this.bugIcon.Size = new System.Drawing.Size(24, 24);
+            this.bugIcon.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            this.bugIcon.TabIndex = 37;
+            this.bugIcon.TabStop = false;
+            this.bugIcon.Click += new System.EventHandler(this.OnBugIconClick);
+            this.bugIcon.MouseEnter += new System.EventHandler(this.OnBugIconMouseEnter);
+            this.bugIcon.MouseLeave += new System.EventHandler(this.OnBugIconMouseLeave);
             // 
-            // stopIcon
+            // facebookIcon
             // 
-            this.stopIcon.Cursor = GetIconCursor();
-            this.stopIcon.Image = GetStopIconImage();
-            this.stopIcon.Location = new System.Drawing.Point(565, 9);
-            this.stopIcon.Margin = new System.Windows.Forms.Padding(0);
-            this.stopIcon.Name = StringTable.Lookup.GetString(8334);
-            this.stopIcon.Size = new System.Drawing.Size(24, 24);
-            this.stopIcon.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.stopIcon.TabIndex = 38;
-            this.stopIcon.TabStop = false;
-            this.stopIcon.Click += new System.EventHandler(this.OnStopIconClick);
-            this.stopIcon.MouseEnter += new System.EventHandler(this.OnStopIconMouseEnter);
-            this.stopIcon.MouseLeave += new System.EventHandler(this.OnStopIconMouseLeave);
+            this.facebookIcon.Cursor = GetIconCursor();
+            this.facebookIcon.Image = GetFacebookIconImage();
+            this.facebookIcon.Location = new System.Drawing.Point(565, 9);
+            this.facebookIcon.Margin = new System.Windows.Forms.Padding(0);
+            this.facebookIcon.Name = StringTable.Lookup.GetString(8334);
+            this.facebookIcon.Size = new System.Drawing.Size(24, 24);
+            this.facebookIcon.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            this.facebookIcon.TabIndex = 38;
+            this.facebookIcon.TabStop = false;
+            this.facebookIcon.Click += new System.EventHandler(this.OnFacebookIconClick);
+            this.facebookIcon.MouseEnter += new System.EventHandler(this.OnFacebookIconMouseEnter);
+            this.facebookIcon.MouseLeave += new System.EventHandler(this.OnFacebookIconMouseLeave);
             // 
-            // previousIcon
+            // twitterIcon
             // 
-            this.previousIcon.Cursor = GetIconCursor();
-            this.previousIcon.Image = GetPreviousIconImage();
-            this.previousIcon.Location = new System.Drawing.Point(589, 9);
-            this.previousIcon.Margin = new System.Windows.Forms.Padding(0);
-            this.previousIcon.Name = StringTable.Lookup.GetString(8374);
-            this.previousIcon.Size = new System.Drawing.Size(24, 24);
-            this.previousIcon.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.previousIcon.TabIndex = 39;
-            this.previousIcon.TabStop = false;
-            this.previousIcon.Click += new System.EventHandler(this.OnPreviousIconClick);
-            this.previousIcon.MouseEnter += new System.EventHandler(this.OnPreviousIconMouseEnter);
-            this.previousIcon.MouseLeave += new System.EventHandler(this.OnPreviousIconMouseLeave);
+            this.twitterIcon.Cursor = GetIconCursor();
+            this.twitterIcon.Image = GetTwitterIconImage();
+            this.twitterIcon.Location = new System.Drawing.Point(589, 9);
+            this.twitterIcon.Margin = new System.Windows.Forms.Padding(0);
+            this.twitterIcon.Name = StringTable.Lookup.GetString(8374);
+            this.twitterIcon.Size = new System.Drawing.Size(24, 24);
+            this.twitterIcon.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            this.twitterIcon.TabIndex = 39;
+            this.twitterIcon.TabStop = false;
+            this.twitterIcon.Click += new System.EventHandler(this.OnTwitterIconClick);
+            this.twitterIcon.MouseEnter += new System.EventHandler(this.OnTwitterIconMouseEnter);
+            this.twitterIcon.MouseLeave += new System.EventHandler(this.OnTwitterIconMouseLeave);
             // 
-            // nextIcon
+            // rssIcon
             // 
-            this.nextIcon.Cursor = GetIconCursor();
-            this.nextIcon.Image = GetNextIconImage();
-            this.nextIcon.Location = new System.Drawing.Point(613, 9);
-            this.nextIcon.Margin = new System.Windows.Forms.Padding(0);
-            this.nextIcon.Name = StringTable.Lookup.GetString(8412);
-            this.nextIcon.Size = new System.Drawing.Size(24, 24);
-            this.nextIcon.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.nextIcon.TabIndex = 40;
-            this.nextIcon.TabStop = false;
-            this.nextIcon.Click += new System.EventHandler(this.OnNextIconClick);
-            this.nextIcon.MouseEnter += new System.EventHandler(this.OnNextIconMouseEnter);
-            this.nextIcon.MouseLeave += new System.EventHandler(this.OnNextIconMouseLeave);
+            this.rssIcon.Cursor = GetIconCursor();
+            this.rssIcon.Image = GetRssIconImage();
+            this.rssIcon.Location = new System.Drawing.Point(613, 9);
+            this.rssIcon.Margin = new System.Windows.Forms.Padding(0);
+            this.rssIcon.Name = StringTable.Lookup.GetString(8412);
+            this.rssIcon.Size = new System.Drawing.Size(24, 24);
+            this.rssIcon.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            this.rssIcon.TabIndex = 40;
+            this.rssIcon.TabStop = false;
+            this.rssIcon.Click += new System.EventHandler(this.OnRssIconClick);
+            this.rssIcon.MouseEnter += new System.EventHandler(this.OnRssIconMouseEnter);
+            this.rssIcon.MouseLeave += new System.EventHandler(this.OnRssIconMouseLeave);
             // 
             // statusLabel
             // 
@@ -596,15 +596,15 @@ namespace TelteLor
             // playerPanel
             // 
             this.playerPanel.AccessibleName = StringTable.Lookup.GetString(8526);
-            this.playerPanel.Controls.Add(this.browseButton);
-            this.playerPanel.Controls.Add(this.addButton);
-            this.playerPanel.Controls.Add(this.removeButton);
-            this.playerPanel.Controls.Add(this.clearButton);
-            this.playerPanel.Controls.Add(this.startButton);
-            this.playerPanel.Controls.Add(this.stopButton);
-            this.playerPanel.Controls.Add(this.playButton);
-            this.playerPanel.Controls.Add(this.pauseButton);
-            this.playerPanel.Controls.Add(this.browseOutputButton);
+            this.playerPanel.Controls.Add(this.mp3Button);
+            this.playerPanel.Controls.Add(this.mp2Button);
+            this.playerPanel.Controls.Add(this.aacButton);
+            this.playerPanel.Controls.Add(this.amrButton);
+            this.playerPanel.Controls.Add(this.m4aButton);
+            this.playerPanel.Controls.Add(this.oggButton);
+            this.playerPanel.Controls.Add(this.wavButton);
+            this.playerPanel.Controls.Add(this.wmaButton);
+            this.playerPanel.Controls.Add(this.flacButton);
             this.playerPanel.Location = new System.Drawing.Point(9, 34);
             this.playerPanel.Name = StringTable.Lookup.GetString(8552);
             this.playerPanel.Size = new System.Drawing.Size(631, 65);
@@ -760,22 +760,22 @@ namespace TelteLor
             this.Controls.Add(this.phaseLabel);
             this.Controls.Add(this.playerPanel);
             this.Controls.Add(this.statusLabel);
-            this.Controls.Add(this.nextIcon);
-            this.Controls.Add(this.previousIcon);
-            this.Controls.Add(this.stopIcon);
-            this.Controls.Add(this.pauseIcon);
-            this.Controls.Add(this.playIcon);
+            this.Controls.Add(this.rssIcon);
+            this.Controls.Add(this.twitterIcon);
+            this.Controls.Add(this.facebookIcon);
+            this.Controls.Add(this.bugIcon);
+            this.Controls.Add(this.infoIcon);
             this.Controls.Add(this.durationLabel);
             this.Controls.Add(this.timeLabel);
-            this.Controls.Add(this.detailsIcon);
+            this.Controls.Add(this.addFolderIcon);
             this.Controls.Add(this.clearIcon);
             this.Controls.Add(this.removeIcon);
             this.Controls.Add(this.addIcon);
-            this.Controls.Add(this.settingsIcon);
-            this.Controls.Add(this.openIcon);
-            this.Controls.Add(this.refreshIcon);
+            this.Controls.Add(this.pauseIcon);
+            this.Controls.Add(this.stopIcon);
+            this.Controls.Add(this.playIcon);
             this.Controls.Add(this.positionSlider);
-            this.Controls.Add(this.helpIcon);
+            this.Controls.Add(this.browseOutputIcon);
             this.Controls.Add(this.outputFolderBox);
             this.Controls.Add(this.settingsGroupBox);
             this.Controls.Add(this.sourceLabel);
@@ -790,19 +790,19 @@ namespace TelteLor
             this.Text = StringTable.Lookup.GetString(8834);
             this.settingsGroupBox.ResumeLayout(false);
             this.settingsGroupBox.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.helpIcon)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.refreshIcon)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.openIcon)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.settingsIcon)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.browseOutputIcon)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.playIcon)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.stopIcon)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pauseIcon)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.addIcon)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.removeIcon)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.clearIcon)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.detailsIcon)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.playIcon)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pauseIcon)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.stopIcon)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.previousIcon)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.nextIcon)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.addFolderIcon)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.infoIcon)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bugIcon)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.facebookIcon)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.twitterIcon)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rssIcon)).EndInit();
             this.playerPanel.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.waveformPicture)).EndInit();
             this.ResumeLayout(false);

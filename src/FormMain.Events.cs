@@ -99,7 +99,7 @@ namespace TelteLor
             }
 
             //£¹czenie je¿eli zaznaczone
-            if (IsCheckBoxChecked(overwriteCheck) && !cancelRequested)
+            if (IsCheckBoxChecked(joinCheck) && !cancelRequested)
             {
                 // A cancelled run joins nothing. The join step reads every m_outputFileName that
                 // exists, so outputs deleted as empty are left out.

@@ -52,9 +52,9 @@ namespace TelteLor.Tests
         public void MainWindow_OpensBuilt()
         {
             Assert.True(form.Visible);
-            string[] buttons = { "browseButton", "addButton", "removeButton", "clearButton", "startButton", "stopButton", "playButton", "pauseButton", "browseOutputButton" };
+            string[] buttons = { "mp3Button", "mp2Button", "aacButton", "amrButton", "m4aButton", "oggButton", "wavButton", "wmaButton", "flacButton" };
             Assert.All(buttons, name => Assert.NotNull(Control<Button>(name).Image));
-            Assert.NotNull(Control<PictureBox>("detailsIcon").Image);
+            Assert.NotNull(Control<PictureBox>("addFolderIcon").Image);
             Assert.Equal(FFMpegPhase.PHASE_EMPTY, Control<Label>("phaseLabel").Text);
             Assert.True(File.Exists(Path.Combine(Path.GetTempPath(), "TelteLor.log")));
         }
@@ -62,7 +62,7 @@ namespace TelteLor.Tests
         [Fact]
         public void FormatButton_FillsThePresetListAndRemembersTheFormat()
         {
-            Click(Control<Button>("browseButton"));
+            Click(Control<Button>("mp3Button"));
 
             ComboBox presets = Control<ComboBox>("profileComboBox");
             Assert.Equal(new ProfileManager().GetProfiles(Profile.MP3Preset).Select(p => p.m_name), presets.Items.Cast<string>());
@@ -73,7 +73,7 @@ namespace TelteLor.Tests
         public void BuildConversionOptions_NamesOutputsInTheChosenFolder()
         {
             string folder = TestSupport.NewFolder();
-            Click(Control<Button>("browseButton"));
+            Click(Control<Button>("mp3Button"));
             Control<TextBox>("outputFolderBox").Text = folder;
             string[] lists = { "sampleSizeComboBox", "bitrateComboBox", "channelsComboBox", "sampleRateComboBox" };
             string[] choices = { "Normal (4.2GB - DVD Limit)", "128 Kbps", "2 channels", "44100" };
@@ -94,7 +94,7 @@ namespace TelteLor.Tests
         [Fact]
         public void ConvertClick_RightAfterAFormatChange_RunsWithTheEncodersDefaults()
         {
-            Click(Control<Button>("browseButton"));
+            Click(Control<Button>("mp3Button"));
             Control<TextBox>("outputFolderBox").Text = TestSupport.NewFolder();
             AddListed(new FileToConvert("/music/song.wav", new AudioFile(), true));
 
@@ -118,7 +118,7 @@ namespace TelteLor.Tests
             Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
             try
             {
-                Click(Control<Button>("browseButton"));
+                Click(Control<Button>("mp3Button"));
                 Control<TextBox>("outputFolderBox").Text = TestSupport.NewFolder();
                 AddListed(new FileToConvert("/music/a.wav", new AudioFile(), true), new FileToConvert("/music/b.wav", new AudioFile(), true));
                 Button convert = Control<Button>("convertButton");
@@ -181,7 +181,7 @@ namespace TelteLor.Tests
             };
             closer.Start();
 
-            Click(Control<PictureBox>("playIcon"));
+            Click(Control<PictureBox>("infoIcon"));
             closer.Stop();
 
             Assert.NotNull(shown);
@@ -195,7 +195,7 @@ namespace TelteLor.Tests
             Label duration = Control<Label>("durationLabel");
             string before = duration.Text;
 
-            Click(Control<PictureBox>("refreshIcon"));
+            Click(Control<PictureBox>("playIcon"));
 
             Audio audio = Control<Audio>("audioPlayer");
             MediaSlider.MediaSlider position = Control<MediaSlider.MediaSlider>("positionSlider");
@@ -203,9 +203,9 @@ namespace TelteLor.Tests
             Assert.Equal(30, position.Maximum);
             Assert.False(audio.Paused);
 
-            Click(Control<PictureBox>("settingsIcon"));
+            Click(Control<PictureBox>("pauseIcon"));
             Assert.True(audio.Paused);
-            Click(Control<PictureBox>("settingsIcon"));
+            Click(Control<PictureBox>("pauseIcon"));
             Assert.False(audio.Paused);
 
             // A press on the slider seeks there and holds the timer until the button is let go.
@@ -220,7 +220,7 @@ namespace TelteLor.Tests
             Control<MediaSlider.MediaSlider>("volumeSlider").Value = 80;
             Assert.Equal(-1000, audio.Volume);
 
-            Click(Control<PictureBox>("openIcon"));
+            Click(Control<PictureBox>("stopIcon"));
             Assert.Equal(0, position.Value);
             Assert.Equal(0, audio.CurrentPosition);
 
