@@ -17,55 +17,55 @@ namespace TelteLor
             // defualt MP3 profile
             {
                 string _MP3Profile = Properties.Resources.MP3_Profile;
-                LoadProfileFromPresetString(Profile.MP3Preset, (string)_MP3Profile);
+                LoadProfileFromPresetString(Profile.MP3Preset, _MP3Profile);
             }
 
             // default MP2 profile
             {
                 string _MP2Profile = Properties.Resources.MP2_Profile;
-                LoadProfileFromPresetString(Profile.MP2Preset, (string)_MP2Profile);
+                LoadProfileFromPresetString(Profile.MP2Preset, _MP2Profile);
             }
 
             // default AAC profile
             {
                 string _AACProfile = Properties.Resources.AAC_Profile;
-                LoadProfileFromPresetString(Profile.AACPreset, (string)_AACProfile);
+                LoadProfileFromPresetString(Profile.AACPreset, _AACProfile);
             }
 
             // defualt AMR profile
             {
                 string _AMRProfile = Properties.Resources.AMR_Profile;
-                LoadProfileFromPresetString(Profile.AMRPreset, (string)_AMRProfile);
+                LoadProfileFromPresetString(Profile.AMRPreset, _AMRProfile);
             }
 
             // defualt M4A profiles
             {
                 string _M4AProfile = Properties.Resources.M4A_Profile;
-                LoadProfileFromPresetString(Profile.M4APreset, (string)_M4AProfile);
+                LoadProfileFromPresetString(Profile.M4APreset, _M4AProfile);
             }
 
             // defualt OGG profiles
             {
                 string _OGGProfile = Properties.Resources.OGG_Profile;
-                LoadProfileFromPresetString(Profile.OGGPreset, (string)_OGGProfile);
+                LoadProfileFromPresetString(Profile.OGGPreset, _OGGProfile);
             }
 
             // default WAV profile
             {
                 string _WAVProfile = Properties.Resources.WAV_Profile;
-                LoadProfileFromPresetString(Profile.WAVPreset, (string)_WAVProfile);
+                LoadProfileFromPresetString(Profile.WAVPreset, _WAVProfile);
             }
 
             // defualt WMA profile
             {
                 string _WMAProfile = Properties.Resources.WMA_Profile;
-                LoadProfileFromPresetString(Profile.WMAPreset, (string)_WMAProfile);
+                LoadProfileFromPresetString(Profile.WMAPreset, _WMAProfile);
             }
 
             // defualt FLAC profiles
             {
                 string _FLACProfile = Properties.Resources.FLAC_Profile;
-                LoadProfileFromPresetString(Profile.FLACPreset, (string)_FLACProfile);
+                LoadProfileFromPresetString(Profile.FLACPreset, _FLACProfile);
             }
         }
 
@@ -88,14 +88,14 @@ namespace TelteLor
                 output = new Profile();
                 // ".//" takes the first matching descendant, so a nested duplicate element never
                 // overrides an earlier one. A missing element throws.
-                output.m_name = (string)node.SelectSingleNode(".//name").InnerText;
-                output.m_guid = (string)node.SelectSingleNode(".//guid").InnerText;
-                XmlNode audio = (XmlNode)node.SelectSingleNode(".//audio");
-                output.m_audioCodec = (string)audio.SelectSingleNode(".//audioCodec").InnerText;
-                output.m_audioBitrate = (string)audio.SelectSingleNode(".//audioBitrate").InnerText;
-                output.m_audioChannels = (string)audio.SelectSingleNode(".//audioChannels").InnerText;
-                output.m_audioSampleRate = (string)audio.SelectSingleNode(".//audioSampleRate").InnerText;
-                output.m_audioSampleSize = (string)audio.SelectSingleNode(".//audioSampleSize").InnerText;
+                output.m_name = node.SelectSingleNode(".//name").InnerText;
+                output.m_guid = node.SelectSingleNode(".//guid").InnerText;
+                XmlNode audio = node.SelectSingleNode(".//audio");
+                output.m_audioCodec = audio.SelectSingleNode(".//audioCodec").InnerText;
+                output.m_audioBitrate = audio.SelectSingleNode(".//audioBitrate").InnerText;
+                output.m_audioChannels = audio.SelectSingleNode(".//audioChannels").InnerText;
+                output.m_audioSampleRate = audio.SelectSingleNode(".//audioSampleRate").InnerText;
+                output.m_audioSampleSize = audio.SelectSingleNode(".//audioSampleSize").InnerText;
                 // Every profile from one resource gets the same preset, which is the key
                 // GetProfiles matches on.
                 output.m_preset = preset;
