@@ -16,7 +16,7 @@ namespace TelteLor
 		/// <summary>
 		/// Starts this run's log; the converter appends to it.
 		/// </summary>
-		private void InvokeStartup()
+		private void StartLog()
 		{
 			Log.Write(false, DateTime.Now.ToString());
 		}
@@ -136,7 +136,7 @@ namespace TelteLor
 		{
 			if (fileListView.SelectedIndices.Count == 0)
 				return;
-			// The selected row is taken as the queue index, as RefreshPlayerState takes it.
+			// The selected row is taken as the queue index, as PlaySelectedFile takes it.
 			filesToConvert.RemoveAt(GetSelectedIndexAt(GetSelectedIndices(fileListView), 0));
 			RefreshFileList();
 		}
@@ -207,7 +207,7 @@ namespace TelteLor
 
 		#region Player
 		/// <summary>
-		/// Applies the volume slider to the loaded track, mapped as in RefreshPlayerState.
+		/// Applies the volume slider to the loaded track, mapped as in PlaySelectedFile.
 		/// </summary>
 		private void OnVolumeChanged(object sender, EventArgs e)
 		{

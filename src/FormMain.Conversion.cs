@@ -31,7 +31,7 @@ namespace TelteLor
             bitrateComboBox.Items.Clear();
             channelsComboBox.Items.Clear();
 
-            // A null name skips every branch, but line 95 then calls ToLower on it and throws, so
+            // A null name skips every branch, but the ToLower call below then throws, so
             // callers must pass a non-null format name.
             string format = profileName;
             if (format != null)
@@ -99,7 +99,7 @@ namespace TelteLor
             // The format name is used twice: as the codec name, and lowercased as the extension
             // of every temp and output file name.
             codecName = profileName;
-            ffmpegOptions = profileName.ToLower();
+            outputExtension = profileName.ToLower();
             profileComboBox.Items.Clear();
 
             // get profiles
@@ -122,14 +122,14 @@ namespace TelteLor
         {
             // translate control values into parameters
             outputFolder = outputFolderBox.Text;
-            ffmpegOptions2.m_audioCodec = codecName;
+            ffmpegOptions.m_audioCodec = codecName;
 
             // After LoadProfile the lists are filled but nothing is selected in them. A list with
             // no selection gives null, and its option is left out so ffmpeg uses its default.
-            ffmpegOptions2.m_audioSampleSize = sampleSizeComboBox.SelectedItem?.ToString();
-            ffmpegOptions2.m_audioBitrate = bitrateComboBox.SelectedItem?.ToString();
-            ffmpegOptions2.m_audioChannels = channelsComboBox.SelectedItem?.ToString();
-            ffmpegOptions2.m_audioSampleRate = sampleRateComboBox.SelectedItem?.ToString();
+            ffmpegOptions.m_audioSampleSize = sampleSizeComboBox.SelectedItem?.ToString();
+            ffmpegOptions.m_audioBitrate = bitrateComboBox.SelectedItem?.ToString();
+            ffmpegOptions.m_audioChannels = channelsComboBox.SelectedItem?.ToString();
+            ffmpegOptions.m_audioSampleRate = sampleRateComboBox.SelectedItem?.ToString();
 
             // The shared settings above are always updated. The per-file fields are left unchanged
             // when the queue is empty or the output folder is blank or missing.
@@ -146,14 +146,14 @@ namespace TelteLor
                 filesToConvert[i].m_format = codecName;
                 // Temp names use the queue index, so two inputs with the same base name still get
                 // different temp files, e.g. "__0.mp3" and "__1.mp3".
-                filesToConvert[i].m_tmpFileName = String.Format("{0}__{1}.{2}", GetTempFolderPath(), i, ffmpegOptions.ToLower());
+                filesToConvert[i].m_tmpFileName = String.Format("{0}__{1}.{2}", GetTempFolderPath(), i, outputExtension.ToLower());
                 // Output names keep only the input's base name. Two inputs with the same base name
                 // from different folders map to the same output path.
                 filesToConvert[i].m_outputFileName = String.Format("{0}{3}{1}.{2}", outputFolder,
-                                                Path.GetFileNameWithoutExtension(filesToConvert[i].m_fileName), ffmpegOptions.ToLower(), Path.DirectorySeparatorChar);
+                                                Path.GetFileNameWithoutExtension(filesToConvert[i].m_fileName), outputExtension.ToLower(), Path.DirectorySeparatorChar);
 
                 // Every file gets the same option string, built once from the shared settings.
-                filesToConvert[i].m_options = (string)GetFFMpegConfiguration(ffmpegOptions2);
+                filesToConvert[i].m_options = (string)GetFFMpegConfiguration(ffmpegOptions);
             }
         }
         #endregion

@@ -395,7 +395,7 @@ namespace TelteLor
             this.playIcon.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.playIcon.TabIndex = 27;
             this.playIcon.TabStop = false;
-            this.playIcon.Click += new System.EventHandler(this.RefreshPlayerState);
+            this.playIcon.Click += new System.EventHandler(this.PlaySelectedFile);
             this.playIcon.MouseEnter += new System.EventHandler(this.OnPlayIconMouseEnter);
             this.playIcon.MouseLeave += new System.EventHandler(this.OnPlayIconMouseLeave);
             // 

@@ -106,10 +106,10 @@ namespace TelteLor
                 SetControlText(phaseLabel, FFMpegPhase.PHASE_JOIN);
 
                 //Tworzenie pliku konfiguracyjnego
-                string File1 = (string)CreateTempFileName();
+                string listFile = (string)CreateTempFileName();
                 // Each line of this temporary list names one partial output, in list order, for
                 // the joining encoder run.
-                StreamWriter Plik = new StreamWriter(File1, false, (Encoding)GetDefaultEncoding());
+                StreamWriter Plik = new StreamWriter(listFile, false, (Encoding)GetDefaultEncoding());
                 for (int i = 0; i < GetFileCount(filesToConvert); i++)
                 {
                     if (cancelRequested)
@@ -125,10 +125,10 @@ namespace TelteLor
                 // The name is built from the current time as day, month, year, hour, minute and
                 // second, so separate runs get distinct names.
                 string TempName = (string)FormatWithArray(StringTable.Lookup.GetString(5192), new object[] { Now.Day, Now.Month, Now.Year, Now.Hour, Now.Minute, Now.Second });
-                string OutputName = (string)FormatText(StringTable.Lookup.GetString(5242), outputFolder, TempName, ffmpegOptions);
+                string OutputName = (string)FormatText(StringTable.Lookup.GetString(5242), outputFolder, TempName, outputExtension);
 
                 //£¹czenie w jeden plik
-                FFMpegConverter ffMpeg2 = new FFMpegConverter((string)FormatTextTriple(StringTable.Lookup.GetString(5282), File1, OutputName));
+                FFMpegConverter ffMpeg2 = new FFMpegConverter((string)FormatTextTriple(StringTable.Lookup.GetString(5282), listFile, OutputName));
                 StartConversion(ffMpeg2);
                 while (WaitForConversion(ffMpeg2))
                 {
@@ -141,7 +141,7 @@ namespace TelteLor
                     }
                 }
                 // The list file is removed once the joining encoder has finished or been stopped.
-                RemoveFile(File1);
+                RemoveFile(listFile);
 
                 //Usuniêcie plików czêœciowych
                 for (int i = 0; i < GetFileCount(filesToConvert); i++)
@@ -161,7 +161,7 @@ namespace TelteLor
             EnableComboBoxes();
         }
 
-		void RefreshPlayerState(Object b, System.EventArgs e)
+		void PlaySelectedFile(Object b, System.EventArgs e)
 		{
             //Zatrzymanie odtwarzania
             if ((object)audioPlayer != null)
@@ -194,20 +194,20 @@ namespace TelteLor
             hours = durationSeconds / 3600;
             minutes = (durationSeconds - hours * 3600) / 60;
             remainingSeconds = durationSeconds - hours * 3600 - minutes * 60;
-            string Czas1, Czas2, Czas3;
-            Czas1 = (string)ConcatStrings(StringTable.Lookup.GetString(5426), hours.ToString());
+            string hoursText, minutesText, secondsText;
+            hoursText = (string)ConcatStrings(StringTable.Lookup.GetString(5426), hours.ToString());
             // Only the last two characters are kept, so each field is a fixed two characters wide.
-            Czas1 = (string)GetSubstring(Czas1, GetStringLength(Czas1) - 2, 2);
-            Czas2 = (string)ConcatStrings(StringTable.Lookup.GetString(5434), minutes.ToString());
-            Czas2 = (string)GetSubstring(Czas2, GetStringLength(Czas2) - 2, 2);
-            Czas3 = (string)ConcatStrings(StringTable.Lookup.GetString(5442), remainingSeconds.ToString());
-            Czas3 = (string)GetSubstring(Czas3, GetStringLength(Czas3) - 2, 2);
-            SetControlText(durationLabel, ConcatStringArray(new string[] { StringTable.Lookup.GetString(5450), Czas1, StringTable.Lookup.GetString(5458), Czas2, StringTable.Lookup.GetString(5464), Czas3 }));
+            hoursText = (string)GetSubstring(hoursText, GetStringLength(hoursText) - 2, 2);
+            minutesText = (string)ConcatStrings(StringTable.Lookup.GetString(5434), minutes.ToString());
+            minutesText = (string)GetSubstring(minutesText, GetStringLength(minutesText) - 2, 2);
+            secondsText = (string)ConcatStrings(StringTable.Lookup.GetString(5442), remainingSeconds.ToString());
+            secondsText = (string)GetSubstring(secondsText, GetStringLength(secondsText) - 2, 2);
+            SetControlText(durationLabel, ConcatStringArray(new string[] { StringTable.Lookup.GetString(5450), hoursText, StringTable.Lookup.GetString(5458), minutesText, StringTable.Lookup.GetString(5464), secondsText }));
 
             //G³oœnoœæ
             try
             {
-                if (audioReady)
+                if (isMuted)
                 {
                     // -10000 is the silent end of the DirectX volume range, which runs from -10000
                     // to 0 in hundredths of a decibel.

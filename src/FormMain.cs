@@ -11,9 +11,9 @@ namespace TelteLor
 	{
 		private ProfileManager	profileManager;
 		private	string			codecName;
-		private string			ffmpegOptions;
+		private string			outputExtension;
 		private FFMpeg.FFMpegGlobals	ffmpegGlobals;
-		private FFMpeg.FFMpegOptions	ffmpegOptions2;
+		private FFMpeg.FFMpegOptions	ffmpegOptions;
 		private Settings		settings;
 		private Setting			activeSetting;
 		private System.Globalization.CultureInfo culture;
@@ -23,7 +23,7 @@ namespace TelteLor
 		private object			syncLock;
 		private List<FileToConvert> filesToConvert;
 		private Microsoft.DirectX.AudioVideoPlayback.Audio audioPlayer;
-		private bool audioReady;
+		private bool isMuted;
 		private bool isPaused;
 		private bool isLoaded;
 		private int hours;
@@ -85,12 +85,12 @@ namespace TelteLor
 		
 		public FormMain()
 		{
-			InvokeStartup();
+			StartLog();
 			profileManager	= new ProfileManager();
 			codecName = StringTable.Lookup.GetString(4304);
-			ffmpegOptions = "";
+			outputExtension = "";
 			ffmpegGlobals = new FFMpeg.FFMpegGlobals();
-			ffmpegOptions2 = new FFMpeg.FFMpegOptions();
+			ffmpegOptions = new FFMpeg.FFMpegOptions();
 			settings = new Settings();
 			// LCID 1033 fixes the culture used for formatting regardless of the user's locale.
 			culture = new System.Globalization.CultureInfo(1033);
