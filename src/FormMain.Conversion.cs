@@ -146,11 +146,11 @@ namespace TelteLor
                 filesToConvert[i].m_format = codecName;
                 // Temp names use the queue index, so two inputs with the same base name still get
                 // different temp files, e.g. "__0.mp3" and "__1.mp3".
-                filesToConvert[i].m_tmpFileName = String.Format("{0}__{1}.{2}", GetTempFolderPath(), i, outputExtension.ToLower());
+                filesToConvert[i].m_tmpFileName = String.Format("{0}__{1}.{2}", GetTempFolderPath(), i, outputExtension);
                 // Output names keep only the input's base name. Two inputs with the same base name
                 // from different folders map to the same output path.
                 filesToConvert[i].m_outputFileName = String.Format("{0}{3}{1}.{2}", outputFolder,
-                                                Path.GetFileNameWithoutExtension(filesToConvert[i].m_fileName), outputExtension.ToLower(), Path.DirectorySeparatorChar);
+                                                Path.GetFileNameWithoutExtension(filesToConvert[i].m_fileName), outputExtension, Path.DirectorySeparatorChar);
 
                 // Every file gets the same option string, built once from the shared settings.
                 filesToConvert[i].m_options = (string)GetFFMpegConfiguration(ffmpegOptions);
